@@ -16,7 +16,7 @@ namespace Erp.UI.Rpt.RG23A
             this.mainPanel1 = new MainPanel();
             this.mainPanel1.Dock = DockStyle.Fill;
             this.Controls.Add(this.mainPanel1);
-            this.ClientSize = new System.Drawing.Size(560, 360);
+            this.ClientSize = new System.Drawing.Size(760, 320);
             this.Text = "RG23A Report";
         }
 

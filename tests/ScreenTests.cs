@@ -43,4 +43,38 @@ public class ScreenTests : IDisposable
             new[] { "lblPlant", "lblFrom", "lblTo", "lblReportStyle", "lblShedule", "lblRecurring", "lblArchive", "lblUserDesc" }.Select(n => Field<Label>(n).Text));
         Assert.False(Field<CheckBox>("chkRecurring").Enabled);
     }
+
+    [Fact]
+    public void EnteredSelectionLandsInTheRow()
+    {
+        var plant = Field<ComboBox>("cmbPlant");
+        Assert.Equal(new[] { "Chennai Works", "Main Plant", "Pune Works" }, plant.Items.Cast<DataRowView>().Select(r => r["Name"]));
+        plant.SelectedIndex = 1;
+        var from = new DateTime(2026, 4, 1);
+        Field<ComboBox>("tdtFrom").Text = from.ToShortDateString();
+        Field<ComboBox>("tdtTo").Text = "Today";
+        Field<ComboBox>("cboStyle").SelectedIndex = 1;
+        Field<ComboBox>("cboArchive").SelectedIndex = 2;
+        Field<TextBox>("txtUserDesc").Text = "April";
+
+        Assert.Equal(new object[] { "MAIN", from, "", DBNull.Value, "Today", 2, 2, "April" },
+            new[] { "Plant", "FromDate", "FromDateToken", "ToDate", "ToDateToken", "ReportStyleNum", "ArchiveCode", "TaskNote" }.Select(c => Row[c]));
+    }
+
+    [Fact]
+    public void RecurringIsOnlyForASchedule()
+    {
+        var schedule = Field<ComboBox>("cboSchedule");
+        var recurring = Field<CheckBox>("chkRecurring");
+        schedule.SelectedIndex = 1;
+        Assert.True(recurring.Enabled);
+        recurring.Checked = true;
+        Assert.Equal(true, Row["RecurringTask"]);
+
+        schedule.SelectedIndex = 0;
+        Assert.Equal(0L, Row["AgentSchedNum"]);
+        Assert.Equal(false, Row["RecurringTask"]);
+        Assert.False(recurring.Checked);
+        Assert.False(recurring.Enabled);
+    }
 }
