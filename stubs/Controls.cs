@@ -138,7 +138,7 @@ namespace Ice.Lib.Framework
                 SelectedValue = row == null ? DBNull.Value : row[column];
         }
 
-        /// <summary>Fills the list without writing to the row, then shows the row's value in it.</summary>
+        /// <summary>Fills the list without writing to the row; the binding's notify then shows the row's value in it.</summary>
         internal void SetList(object list, string valueMember, string displayMember)
         {
             view.Quietly(() =>
@@ -147,7 +147,6 @@ namespace Ice.Lib.Framework
                 ValueMember = valueMember;
                 DataSource = list;
             });
-            view.Notify(null);
         }
     }
 
