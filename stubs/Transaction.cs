@@ -156,7 +156,6 @@ namespace Ice.Lib.Framework
     public abstract class EpiTransaction
     {
         private readonly Dictionary<string, EpiDataView> views = new Dictionary<string, EpiDataView>();
-        internal readonly List<IEpiBound> Bound = new List<IEpiBound>();
 
         protected EpiTransaction(object sender)
         {
@@ -165,6 +164,12 @@ namespace Ice.Lib.Framework
 
         public string Name { get; set; }
         public List<object> AdapterList { get; } = new List<object>();
+
+        /// <summary>The controls bound to the views.</summary>
+        internal IEnumerable<IEpiBound> Bound
+        {
+            get { return views.Values.SelectMany(view => view.Controls); }
+        }
 
         public abstract void TransactionLoad();
 
@@ -208,7 +213,6 @@ namespace Ice.Lib.Framework
                 {
                     bound.Bind(view, binding[1]);
                     view.Controls.Add(bound);
-                    Bound.Add(bound);
                 }
                 Bind(control);
             }
@@ -234,7 +238,6 @@ namespace Ice.Lib.Framework
         {
             foreach (EpiDataView view in views.Values)
                 view.Controls.Clear();
-            Bound.Clear();
         }
     }
 
