@@ -23,7 +23,7 @@ namespace Erp.UI.Rpt.RG23A
 		/// <summary>
 		/// EpiDataView 
 		/// </summary>
-		private Ice.Lib.Framework.EpiDataView partListView = new Ice.Lib.Framework.EpiDataView();
+		private Ice.Lib.Framework.EpiDataView plantListView = new Ice.Lib.Framework.EpiDataView();
 		private Erp.BO.PlantListDataSet dsplant = new Erp.BO.PlantListDataSet();
 
 		public Transaction(System.Object Sender) : base(Sender)
@@ -39,7 +39,7 @@ namespace Erp.UI.Rpt.RG23A
 
 			base.setTableKey(dsplant.PlantList, "Plant");
 
-            base.loadEpiDataView(partListView, "PlantList", dsplant.PlantList, false);
+            base.loadEpiDataView(plantListView, "PlantList", dsplant.PlantList, false);
             base.loadEpiDataView(this.ReportParmsView, "ReportParam", adapter.ReportData.RG23AReportParam, false);
             adapter.BOConnect(); //need connect to BO to use GetList and other methods in the Report Adpter
             this.AdapterList.Add(adapter);
