@@ -153,9 +153,7 @@ namespace Erp.UI.Rpt.RG23A
 
         protected override bool adapterGetDefaults()
         {
-            bool getDefaults = false;
-						
-            getDefaults = adapter.GetDefaults();
+            bool getDefaults = adapter.GetDefaults();
 
             if (this.ReportParmsView.dataView.Count > 0) //table ReportParm
             {
@@ -183,10 +181,8 @@ namespace Erp.UI.Rpt.RG23A
 
         protected override bool adapterGetNewParameters()
         {
-            bool pass = true;
             clearFilters(); //for generic report transaction
-            pass = adapter.GetNewParameters();
-            return pass;
+            return adapter.GetNewParameters();
         }
 
         private void ReportParms_ColumnChanged(object sender, System.Data.DataColumnChangeEventArgs ea)
